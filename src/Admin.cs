@@ -70,7 +70,7 @@ namespace Client
                 return;
             }
 
-            string reason = Interaction.InputBox("Reson for banning", "Admin", "User ID", -1, -1);
+            string reason = Interaction.InputBox("Reson for banning", "Admin", "", -1, -1);
             // InputBox returns an empty string on Cancel too, so cancelling the prompt also aborts
             // the ban.
             if (reason == "")
